@@ -12,5 +12,7 @@ namespace Migrations.OnlineRecruitment.Migrations
     [Migration("20251204122027_RecPersonalInterviewStage")]
     public partial class RecPersonalInterviewStage : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+            => migrationBuilder.CreateTable("RecPersonalInterviewStage", table => new { Id = table.Column<int>() });
     }
 }
